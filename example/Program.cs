@@ -28,12 +28,19 @@ var components = new List<MonoBehaviour>(scripts) { switcher,
 
 var presses = args.Select(arg => arg.Split(':', 2)).Select(part => (second: float.Parse(part[0]), key: part[1])).ToList();
 
-void Call(string method) {
-    foreach (var component in components) component.GetType().GetMethod(method)?.Invoke(component, null);
+// Looks each component's method up by name once, as the engine does, and calls them in order.
+Action Calls(string method) {
+    Action all = null;
+    foreach (var component in components) {
+        var found = component.GetType().GetMethod(method);
+        if (found != null) all += found.CreateDelegate<Action>(component);
+    }
+    return all;
 }
 
 Time.deltaTime = Time.smoothDeltaTime = 1f / 60;
-Call("Start");
+Calls("Start")();
+var update = Calls("Update");
 GameObject shown = null;
 for (int frame = 0; !Application.quitCalled; frame++) {
     Time.time = Time.timeSinceLevelLoad = frame / 60f;
@@ -44,7 +51,7 @@ for (int frame = 0; !Application.quitCalled; frame++) {
         Input.heldKeys.Add(press.key);
         Input.downKeys.Add(press.key);
     }
-    Call("Update");
+    update();
     var enabled = cameras.Single(camera => camera.camera.enabled);
     if (enabled != shown) {
         shown = enabled;
