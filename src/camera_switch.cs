@@ -40,7 +40,7 @@ public class camera_switch : MonoBehaviour {
         disableAllCameras();
         // The first slot lasts 22 s from start. Later deadlines are counted from the moment each
         // switch happens.
-        nextSwitch = (float)cameraTimes[0];
+        nextSwitch = cameraTimes[0];
         enableCamera(1);
     }
 
@@ -61,7 +61,7 @@ public class camera_switch : MonoBehaviour {
     public void enableCamera(int a_camera) {
         m_cameraNow = a_camera;
         disableAllCameras();
-        ((GameObject)cameras[a_camera-1]).camera.enabled = true;
+        cameras[a_camera-1].camera.enabled = true;
     }
 
     /// <summary>
@@ -69,7 +69,7 @@ public class camera_switch : MonoBehaviour {
     /// </summary>
     public void disableAllCameras() {
         for (int i = 0; i < cameras.Length; i++) {
-            ((GameObject)cameras[i]).camera.enabled = false;
+            cameras[i].camera.enabled = false;
         }
     }
 
