@@ -5,8 +5,8 @@ using UnityEngine;
 public class cam_mov4_up : MonoBehaviour {
     public void Update() {
         // Rotation uses raw deltaTime, while the downward drift uses smoothed time.
-        transform.Rotate(0.2f * -1 * Time.deltaTime, 0.2f * -1 * Time.deltaTime, 0.2f * Time.deltaTime);
-        transform.Translate(0, Time.smoothDeltaTime * -1 * 3, 0);
+        transform.Rotate(-0.2f * Time.deltaTime, -0.2f * Time.deltaTime, 0.2f * Time.deltaTime);
+        transform.Translate(0, Time.smoothDeltaTime * -3, 0);
     }
 
     public void Main() {
